@@ -43,16 +43,16 @@ public class OnlineManager : MonoBehaviour {
 	//check xem fb id máy user hay k
 	private static bool checkPackageAppIsPresent(string package){
 
-		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject m_currAct = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+		using AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		using AndroidJavaObject m_currAct = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
-		AndroidJavaObject pm = m_currAct.Call<AndroidJavaObject> ("getPackageManager");
+		using AndroidJavaObject pm = m_currAct.Call<AndroidJavaObject> ("getPackageManager");
 
-		AndroidJavaObject launchIntent = pm.Call<AndroidJavaObject> ("getInstalledPackages",0);
+		using AndroidJavaObject launchIntent = pm.Call<AndroidJavaObject> ("getInstalledPackages",0);
 
 		int size = launchIntent.Call<int> ("size");
 		for (int i = 0; i < size; i++) {
-			AndroidJavaObject jo = launchIntent.Call<AndroidJavaObject> ("get", i);
+			using AndroidJavaObject jo = launchIntent.Call<AndroidJavaObject> ("get", i);
 			string packagename = jo.Get<string> ("packageName");
 			if (packagename.CompareTo (package) == 0) {
 				return true;
