@@ -9,7 +9,6 @@ public class CallAnotherApp : MonoBehaviour {
 	public static void OpenApp(string nameID,string url)
 	{
 		bool check = false;
-		string packageBundle = nameID;
 		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject m_currAct = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 		AndroidJavaObject pm = m_currAct.Call<AndroidJavaObject>("getPackageManager");
@@ -17,7 +16,7 @@ public class CallAnotherApp : MonoBehaviour {
 
 		try
 		{
-			launchIntent = pm.Call<AndroidJavaObject>("getLaunchIntentForPackage",packageBundle);
+			launchIntent = pm.Call<AndroidJavaObject>("getLaunchIntentForPackage",nameID);
 		}
 		catch(System.Exception)
 		{
