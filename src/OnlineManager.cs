@@ -48,12 +48,12 @@ public class OnlineManager : MonoBehaviour {
 
 		using AndroidJavaObject pm = m_currAct.Call<AndroidJavaObject> ("getPackageManager");
 
-		using AndroidJavaObject launchIntent = pm.Call<AndroidJavaObject> ("getInstalledPackages",0);
+		using AndroidJavaObject installedPackages = pm.Call<AndroidJavaObject> ("getInstalledPackages",0);
 
-		int size = launchIntent.Call<int> ("size");
+		int size = installedPackages.Call<int> ("size");
 		for (int i = 0; i < size; i++) {
-			using AndroidJavaObject jo = launchIntent.Call<AndroidJavaObject> ("get", i);
-			string packagename = jo.Get<string> ("packageName");
+			using AndroidJavaObject packageInfo = installedPackages.Call<AndroidJavaObject> ("get", i);
+			string packagename = packageInfo.Get<string> ("packageName");
 			if (packagename.CompareTo (package) == 0) {
 				return true;
 			}
